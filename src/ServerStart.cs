@@ -11,6 +11,7 @@ namespace dynablaster.server
 		{
 			Console.WriteLine("Server startet....");
 			SessionFacade sessionFacade = new SessionFacade();
+			RemotingServices.Marshal(sessionFacade,"SessionFacade");
 			// Blocks on console input so the process, and the published remoting service, stay
 			// alive.
 			Console.ReadLine();

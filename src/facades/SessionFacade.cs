@@ -8,7 +8,7 @@ namespace dynablaster.server.facades
 	public class SessionFacade: MarshalByRefObject,IFacadeGame,IFacadeMenu
 	{
   
-		private static string configFile="C:\\Dokumente und Einstellungen\\wellera\\visual\\dynablaster\\server\\server\\facades\\server.config";
+		private static string configFile=System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory,"server.config");
 		public SessionFacade()
 		{
 			// Loads the remoting setup from the config file on every construction, so a second
